@@ -7,7 +7,7 @@ namespace UnityEngine;
 
 public class Object {
 	public string name;
-	public static GameObject Instantiate(GameObject original) {
+	public static Object Instantiate(GameObject original) {
 		var copy = new GameObject(original.name, (MonoBehaviour)original.script?.MemberwiseClone());
 		UnityPlayer.scene.Add(copy);
 		return copy;
